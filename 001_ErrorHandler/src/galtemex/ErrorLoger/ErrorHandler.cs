@@ -3,6 +3,7 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
+using Internet_Update.galtemex.filemanagement;
 #pragma warning disable 1591
 
 namespace ErrorHandler.galtemex.ErrorLoger

@@ -4,6 +4,7 @@ namespace ErrorHandler.galtemex.ErrorLoger {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System.ComponentModel;
+    using Internet_Update.galtemex.filemanagement;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]

@@ -3,6 +3,8 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
+using Internet_Update.galtemex.filemanagement;
+using SiteType = ErrorHandler.galtemex.ErrorLoger.SiteType;
 
 namespace ErrorHandler.galtemex.FileManagment {
 

@@ -3,6 +3,7 @@ namespace ErrorHandler.galtemex.FileManagment {
     using System.Xml.Serialization;
     using System;
     using System.ComponentModel;
+    using Internet_Update.galtemex.filemanagement;
 
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
