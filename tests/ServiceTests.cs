@@ -72,6 +72,26 @@ namespace Tests
         }
 
         [Fact]
+        public void WebRequestException_ReachesServiceThroughModule()
+        {
+            StartService();
+            // The example site (its web.config registers UehHttpModule), with the test's address.
+            string site = Path.Combine(data, "site"), bin = Directory.CreateDirectory(Path.Combine(site, "bin")).FullName;
+            string here = AppDomain.CurrentDomain.BaseDirectory;
+            File.WriteAllText(Path.Combine(site, "web.config"), File.ReadAllText(Path.Combine(here, "site", "web.config")).Replace(":8081/", ":18081/"));
+            foreach (string file in new[] { "WebHost.exe", "ErrorHandler.dll", "Newtonsoft.Json.dll" })
+                File.Copy(Path.Combine(here, file), Path.Combine(bin, file));
+
+            Assert.Contains("Thrown by the example site", WebHost.Program.Run(site, "throw.axd"));
+
+            string logs = Path.Combine(data, "ErrorLogs");
+            Assert.True(WaitFor(() => Directory.Exists(logs) && Directory.GetFiles(logs).Length == 1));
+            XElement stored = XElement.Load(Directory.GetFiles(logs).Single());
+            Assert.Equal("Thrown by the example site-s handler", (string)stored.Element("ExceptionError"));
+            Assert.Contains("/throw.axd", (string)stored.Element("Description"));
+        }
+
+        [Fact]
         public void RefusedLogin_KeepsRecord()
         {
             StartService(password: "another password");

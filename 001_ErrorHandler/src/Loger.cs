@@ -262,36 +262,31 @@ namespace ErrorHandler
             {
                 try
                 {
-                    try
-                    {
-                        Thread.Sleep(60000);
+                    Thread.Sleep(60000);
 
-                        List<LogDAL> ld = LogDAL.GetAll();
-                        if (ld != null)
-                            if (ld.Count > 0)
+                    List<LogDAL> ld = LogDAL.GetAll();
+                    if (ld != null)
+                        if (ld.Count > 0)
+                        {
+                            foreach (LogDAL i in ld)
                             {
-                                foreach (LogDAL i in ld)
-                                {
-                                    // Separator and device details are added to the in-memory copy
-                                    // on each attempt. A record is removed only by a successful
-                                    // send.
-                                    i.Description += "\r\n________________\r\n________________\r\n________________";
-                                    i.Description += System_Informaion.DeviceInformation("");
-                                    i.SaveError2Server();
-                                }
+                                // Separator and device details are added to the in-memory copy
+                                // on each attempt. A record is removed only by a successful
+                                // send.
+                                i.Description += "\r\n________________\r\n________________\r\n________________";
+                                i.Description += System_Informaion.DeviceInformation("");
+                                i.SaveError2Server();
                             }
-                    }
-                    catch (Exception exx)
-                    {
-
-                        InternalLogger.logException(exx, "");
-                    }
+                        }
                 }
-                finally
+                catch (Exception exx)
                 {
-                    Thread.Sleep(300000);
-                }
 
+                    InternalLogger.logException(exx, "");
+                }
+                // Outside a finally block: Mono aborts background threads when the program ends, and
+                // an abort waits for a finally block to finish, which held the exit for 5 minutes.
+                Thread.Sleep(300000);
             }
         }
         /// <summary>
