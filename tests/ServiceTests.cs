@@ -15,6 +15,13 @@ namespace Tests
         readonly string data = Path.Combine(Path.GetTempPath(), "ErrorLogData-" + Guid.NewGuid().ToString("N"));
         ErrorLogService.Server server;
 
+        public ServiceTests()
+        {
+            // GetAll reads 20 records at most: start from none. The folder is the test host's.
+            foreach (string file in Directory.GetFiles(LogDAL.LogDir, "*.NP"))
+                File.Delete(file);
+        }
+
         void StartService(string password = "PASSWORD_PLACEHOLDER")
         {
             server = new ErrorLogService.Server("http://127.0.0.1:18081/", "AccountingErrorLog", password, data);

@@ -10,6 +10,8 @@ namespace Internet_Update
             {
                 components.Dispose();
             }
+            // The countdown stops with the window; left running it closed the disposed window again every second.
+            FormCloser.Dispose();
             base.Dispose(disposing);
         }
 
