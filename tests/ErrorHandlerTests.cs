@@ -177,6 +177,25 @@ namespace Tests
         }
 
         [Fact]
+        public void Screenshot_WithoutGdi_RecordGoesOnWithoutOne()
+        {
+            string message = Unique("E7 screenshot");
+            LogDAL.TakeScreenShot = true; // as AddHandler(screenshot: true) sets it
+            try
+            {
+                Loger.StartLog(new Exception(message));
+                Assert.True(WaitFor(() => RecordFile(message) != null));
+            }
+            finally
+            {
+                LogDAL.TakeScreenShot = false;
+            }
+            LogDAL record = LogDAL.FromXML(File.ReadAllText(RecordFile(message)));
+            Assert.Equal("", record.ScreenShot);
+            record.Delete();
+        }
+
+        [Fact]
         public void Record_CarriesDeviceDetails()
         {
             ContextInfo.LKSerial = "LK-42";
