@@ -23,7 +23,7 @@ namespace ErrorHandler
         }
 
         /// <summary>
-        /// The serial number of the volume that holds the system folder.
+        /// The serial number of the system drive (%SystemDrive%).
         /// </summary>
         public static string Win32_LogicalDisk_VolumeSerialNumber
         {
