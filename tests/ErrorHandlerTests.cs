@@ -101,6 +101,14 @@ namespace Tests
             Assert.Equal(message, record.Except);
             Assert.Equal(ErrorHandler.galtemex.ErrorLoger.ENSource.InternetUpdater, record.Source);
             record.Delete();
+
+            // AppDomain.UnhandledException's handler: the record carries the exception's messages.
+            string unhandled = Unique("E2 unhandled");
+            Loger.StartLog(AppDomain.CurrentDomain, new UnhandledExceptionEventArgs(new InvalidOperationException(unhandled, new ArgumentException("inner cause")), false));
+            Assert.True(WaitFor(() => RecordFile(unhandled) != null));
+            record = LogDAL.FromXML(File.ReadAllText(RecordFile(unhandled)));
+            Assert.Equal(unhandled + "\r\n_______________________\r\ninner cause", record.Except);
+            record.Delete();
         }
 
         [Fact]

@@ -160,7 +160,7 @@ namespace Tests
             {
                 var grid = form.Controls.OfType<DataGridView>().Single();
                 grid.CurrentCell = grid.Rows[1].Cells["nameDataGridViewTextBoxColumn"];
-                typeof(FRM_Recommand).GetMethod("Dgvdlselect_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { grid, EventArgs.Empty });
+                typeof(FRM_Recommand).GetMethod("Dgvdlselect_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(4, 1) });
                 form.Controls.OfType<Button>().Single(b => b.Name == "BtnOk").PerformClick();
             };
             Assert.Equal(DialogResult.OK, form.ShowDialog());
@@ -172,13 +172,16 @@ namespace Tests
         {
             File.WriteAllText(Beside("Tiny.OCX"), "an older Tiny.OCX");
             var item = new Download("Tiny.OCX", "http://www.updates.example/download/InternetUpdater/Tiny.OCX") { Message = Pending };
-            var list = new DownloadList { Downloads = new List<Download> { item } };
+            // An item without a message is skipped, and its row with it.
+            var skipped = new Download("Skipped.dll", "http://www.updates.example/download/InternetUpdater/Skipped.dll");
+            var list = new DownloadList { Downloads = new List<Download> { skipped, item } };
             string success = null;
             DisposeWhen<DownloadList>(f => Finished(f) && (success = SuccessCount(f)) != null);
             list.ShowDialog();
 
             Assert.Equal("موفق: ١", success);
             Assert.Equal(Done, item.Message);
+            Assert.Null(skipped.Message);
             Assert.Equal(server.Content("Tiny.OCX"), File.ReadAllBytes(Beside("Tiny.OCX")));
             Assert.NotNull(item.StatusImage);
             Assert.Equal("٠١٢٣٤٥٦٧٨٩ از", list.ConvertToPersian("0123456789 از"));

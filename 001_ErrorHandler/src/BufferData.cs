@@ -137,6 +137,8 @@ namespace ErrorHandler
                 aa.Show();
                 System.Windows.Forms.MessageBox.Show("لطفا پس از ایجاد فضای خالی کافی ؛ اقدام به ادامه عملیات نمایید.",
                                                      "پیغام سیستم", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // The warning stays open, with this thread's message loop, until the user closes it.
+                if (!aa.IsDisposed) Application.Run(aa);
             }
         }
 

@@ -21,6 +21,11 @@ namespace ErrorHandler
             {
                 components.Dispose();
             }
+            // The screenshot is released with the window, so its file is no longer locked.
+            if (disposing && (PicErr.Image != null))
+            {
+                PicErr.Image.Dispose();
+            }
             base.Dispose(disposing);
         }
 

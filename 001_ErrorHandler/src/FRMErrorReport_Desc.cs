@@ -45,7 +45,7 @@ namespace ErrorHandler
                 TXTHeader.Text += "Description:" + _err.Description + "\r\n";
                 TXTErrInfo.Text = _err.StackTrace;
                 // The image loads last, so a missing or unreadable screenshot still leaves the
-                // text filled in. Image.FromFile keeps the file locked while the image is in use.
+                // text filled in. Image.FromFile keeps the file locked until the window is disposed.
                 PicErr.Image = Image.FromFile(_err.ScreenShot);
             }
             catch (Exception)

@@ -56,8 +56,8 @@ namespace ErrorHandler
             }
         }
         /// <summary>
-        /// This overload sets no exception text, so Except stays empty for unhandled-exception
-        /// records.
+        /// Except ends up as the message chain of the unhandled exception, as in the other
+        /// overloads.
         /// </summary>
         public LogDAL(UnhandledExceptionEventArgs ex, string StackTrace, string FuncName, string ClassName, int LineNumber, ENSource Source)
         {
@@ -73,6 +73,14 @@ namespace ErrorHandler
                 this._GUID = System.Guid.NewGuid();
                 this._StackTrace = StackTrace;
                 this._IME = "";
+                Exception ex2 = (Exception)ex.ExceptionObject;
+                string txt = ex2.Message;
+                while (ex2.InnerException != null)
+                {
+                    ex2 = ex2.InnerException;
+                    txt += "\r\n_______________________\r\n" + ex2.Message;
+                }
+                Except = txt;
 
                 this.LineNumber = LineNumber;
             }
@@ -434,12 +442,11 @@ namespace ErrorHandler
         {
             try
             {
-                // The two replacements turn both "&" and "&amp;" into "&amp;". Example:
-                // "a&amp;b&c" becomes "a&amp;b&amp;c". A null input ends in the catch and returns
-                // null.
+                // The second replacement undoes the first, so the JSON reaches the parser as it
+                // was stored. A null input ends in the catch and returns null.
                 string _n = "&";
-                XML = XML.Replace("&amp;", _n);
                 XML = XML.Replace(_n, "&amp;");
+                XML = XML.Replace("&amp;", _n);
                 if (XML == null || XML == "")
                     return null;
                  return JsonConvert.DeserializeObject<LogDAL>(XML);

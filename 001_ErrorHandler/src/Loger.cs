@@ -201,20 +201,22 @@ namespace ErrorHandler
                 }
                 ImageFormat format = ImageFormat.Jpeg;
                 Rectangle bounds = Screen.PrimaryScreen.Bounds;
-                Bitmap screenshot = new Bitmap(bounds.Width, bounds.Height);
-                Graphics targetGfx = Graphics.FromImage(screenshot);
-                int hSrceDC =GetDC(0);
-                IntPtr hTrgDC = targetGfx.GetHdc();
-                // Copies pixels from the whole-screen DC (window handle 0) into the bitmap's DC.
-                // Both DCs are released right after.
-                BitBlt(hTrgDC.ToInt32(), 0, 0, bounds.Width, bounds.Height, hSrceDC, 0, 0, (int)CopyPixelOperation.SourceCopy);
-                targetGfx.ReleaseHdc(hTrgDC);
-                ReleaseDC(0, hSrceDC);
-                // Gives ".jpeg", because it comes from the ImageFormat name.
-                string B = "." + format.ToString().ToLower();
-                string FullName = Path.Combine(LogDAL.LogDir_ScreenShots, _screenshotFileName + B);
-                screenshot.Save(FullName, format);
-                return FullName;
+                using (Bitmap screenshot = new Bitmap(bounds.Width, bounds.Height))
+                using (Graphics targetGfx = Graphics.FromImage(screenshot))
+                {
+                    int hSrceDC =GetDC(0);
+                    IntPtr hTrgDC = targetGfx.GetHdc();
+                    // Copies pixels from the whole-screen DC (window handle 0) into the bitmap's DC.
+                    // Both DCs are released right after.
+                    BitBlt(hTrgDC.ToInt32(), 0, 0, bounds.Width, bounds.Height, hSrceDC, 0, 0, (int)CopyPixelOperation.SourceCopy);
+                    targetGfx.ReleaseHdc(hTrgDC);
+                    ReleaseDC(0, hSrceDC);
+                    // Gives ".jpeg", because it comes from the ImageFormat name.
+                    string B = "." + format.ToString().ToLower();
+                    string FullName = Path.Combine(LogDAL.LogDir_ScreenShots, _screenshotFileName + B);
+                    screenshot.Save(FullName, format);
+                    return FullName;
+                }
             }
             catch (Exception exx)
             {

@@ -18,6 +18,8 @@ namespace Internet_Update
         public string Message { get; set; }
 
         static GetDataFromServer getDataFrom;
+        // The size checks run on many threads at once and all write the same log file.
+        static readonly object LogLock = new object();
 
         private string _Name = "";
         private string _URL = "";
@@ -156,30 +158,32 @@ namespace Internet_Update
                     var request = WebRequest.Create(URL) as HttpWebRequest;
                     request.KeepAlive = false;
                     request.Method = "HEAD";
-                    var response = request.GetResponse() as HttpWebResponse;
-
-                    FileSize = int.Parse(response.Headers.Get("Content-Length"));
-                    response.Close();
+                    using (var response = request.GetResponse() as HttpWebResponse)
+                    {
+                        FileSize = int.Parse(response.Headers.Get("Content-Length"));
+                        response.Close();
+                    }
                     _RemoteSize = FileSize;
                 }
                 catch (Exception ex_Request)
                 {
                     try
                     {
-                        var NewClient = new WebClient();
-                        NewClient.OpenRead(URL);
+                        using (var NewClient = new WebClient())
+                        {
+                            NewClient.OpenRead(URL).Close();
 
-                        FileSize = Convert.ToInt32(NewClient.ResponseHeaders["Content-Length"]);
-                        _RemoteSize = FileSize;
-                        NewClient.Dispose();
+                            FileSize = Convert.ToInt32(NewClient.ResponseHeaders["Content-Length"]);
+                            _RemoteSize = FileSize;
+                        }
                     }
                     catch (Exception ex)
                     {
                         CheckErrorHandle.IsErrorHandlerExist(ex);
-                        System.IO.File.WriteAllLines(Application.StartupPath + "/log.txt", new string[] { ex.Message, URL, ex_Request.Message });
+                        lock (LogLock) System.IO.File.WriteAllLines(Application.StartupPath + "/log.txt", new string[] { ex.Message, URL, ex_Request.Message });
                         throw new Exception("مشکلی در دریافت حجم فایل از سرور رخ داده" + "\r\n" + ex.Message + "\r\n" + ex_Request.Message);
                     }
-                    System.IO.File.WriteAllLines(Application.StartupPath + "/log.txt", new string[] { ex_Request.Message });
+                    lock (LogLock) System.IO.File.WriteAllLines(Application.StartupPath + "/log.txt", new string[] { ex_Request.Message });
                 }
 
                 return FileSize;

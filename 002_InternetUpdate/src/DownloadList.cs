@@ -13,11 +13,10 @@ namespace Internet_Update
     public partial class DownloadList : Form
     {
         /// <summary>
-        /// Seconds left before the window closes itself. FormCloser takes one off per tick. The
-        /// field is static, so its value carries over between DownloadList instances in the same
-        /// process.
+        /// Seconds left before the window closes itself. FormCloser takes one off per tick. Each
+        /// DownloadList starts its own countdown from 60.
         /// </summary>
-        private static int FromcloseCounter =60;
+        private int FromcloseCounter =60;
         public List<Download> Downloads { get; set; }
         int counter = 0;
         int success = 0;
@@ -186,9 +185,11 @@ namespace Internet_Update
         {
             try
             {
-                // Only items with a non-null Message are processed, in list order.
+                // Only items with a non-null Message are processed, in list order. counter is
+                // set to the item's own index, which is also its grid row.
                 foreach (Download item in from w in Downloads where w.Message != null select w)
                 {
+                    counter = Downloads.IndexOf(item);
                     // The same item is tried again until it succeeds, is ignored, or the user
                     // aborts.
                     while (true)
@@ -441,25 +442,30 @@ namespace Internet_Update
             {
                 // An empty machine name opens the local machine's LocalMachine hive. If the NDP
                 // key is absent, installed_versions is null and the loop throws.
-                Microsoft.Win32.RegistryKey installed_versions = Microsoft.Win32.RegistryKey.OpenRemoteBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, "").OpenSubKey("SOFTWARE\\Microsoft\\NET Framework Setup\\NDP\\");
+                // Every key opened here is closed again, also on the early return.
+                using (Microsoft.Win32.RegistryKey local_machine = Microsoft.Win32.RegistryKey.OpenRemoteBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, ""))
+                using (Microsoft.Win32.RegistryKey installed_versions = local_machine.OpenSubKey("SOFTWARE\\Microsoft\\NET Framework Setup\\NDP\\"))
                 foreach (string i in installed_versions.GetSubKeyNames())
                 {
-                    Microsoft.Win32.RegistryKey vv = installed_versions.OpenSubKey(i);
-                    string _version = vv.GetValue("Version", "") as String;
-                    // Only subkeys whose names start with "v" are checked. Their Version values
-                    // are read one level deeper, from each child subkey.
-                    if (i.ToLower().StartsWith("v"))
+                    using (Microsoft.Win32.RegistryKey vv = installed_versions.OpenSubKey(i))
                     {
-                        foreach (string ii in vv.GetSubKeyNames())
+                        string _version = vv.GetValue("Version", "") as String;
+                        // Only subkeys whose names start with "v" are checked. Their Version values
+                        // are read one level deeper, from each child subkey.
+                        if (i.ToLower().StartsWith("v"))
                         {
-                            _version = vv.OpenSubKey(ii).GetValue("Version", "") as String;
-                            // Only the first three characters are compared as strings. "4.5.51209"
-                            // gives "4.5" and passes, while "4.0.30319" gives "4.0" and fails.
-                            if (_version != "")
-                                if (_version.Length >= 3 && _version.Substring(0, 3).CompareTo("4.5") >= 0)
-                                {
-                                    return true;
-                                }
+                            foreach (string ii in vv.GetSubKeyNames())
+                            {
+                                using (Microsoft.Win32.RegistryKey version_key = vv.OpenSubKey(ii))
+                                    _version = version_key.GetValue("Version", "") as String;
+                                // Only the first three characters are compared as strings. "4.5.51209"
+                                // gives "4.5" and passes, while "4.0.30319" gives "4.0" and fails.
+                                if (_version != "")
+                                    if (_version.Length >= 3 && _version.Substring(0, 3).CompareTo("4.5") >= 0)
+                                    {
+                                        return true;
+                                    }
+                            }
                         }
                     }
                 }

@@ -89,13 +89,13 @@ namespace Internet_Update
 
         /// <summary>
         /// The grid and its checkbox column are read-only, so a click anywhere on a row toggles
-        /// that row's Download flag.
+        /// that row's Download flag. A click on a header (row -1) toggles nothing.
         /// </summary>
-        private void Dgvdlselect_Click(object sender, EventArgs e)
+        private void Dgvdlselect_Click(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
-                if (Dgvdlselect.CurrentRow == null) return;
+                if (Dgvdlselect.CurrentRow == null || e.RowIndex < 0) return;
                 // The row index matches the index in lst because the grid shows a copy in the same
                 // order and rows cannot be added or deleted.
                 lst[Dgvdlselect.CurrentRow.Index].Download = !lst[Dgvdlselect.CurrentRow.Index].Download;
@@ -180,7 +180,7 @@ namespace Internet_Update
             this.Dgvdlselect.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.Dgvdlselect.Size = new Size(398, 215);
             this.Dgvdlselect.TabIndex = 0;
-            this.Dgvdlselect.Click += new EventHandler(this.Dgvdlselect_Click);
+            this.Dgvdlselect.CellClick += new DataGridViewCellEventHandler(this.Dgvdlselect_Click);
             // 
             // remoteCrcDataGridViewTextBoxColumn
             // 
