@@ -161,7 +161,6 @@ namespace Internet_Update
                     using (var response = request.GetResponse() as HttpWebResponse)
                     {
                         FileSize = int.Parse(response.Headers.Get("Content-Length"));
-                        response.Close();
                     }
                     _RemoteSize = FileSize;
                 }
