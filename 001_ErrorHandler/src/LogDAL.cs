@@ -31,8 +31,7 @@ namespace ErrorHandler
             {
                 _ID = 0;
                 Date = DateTime.Now;
-                Except = Except;
-                    this.Description = Description;
+                this.Description = Description;
                 this.FuncName = FuncName;
                 this.ClassName = ClassName;
                 this.Source = Source;
@@ -65,8 +64,6 @@ namespace ErrorHandler
             {
                 _ID = 0;
                 Date = DateTime.Now;
-                Except = Except;
-                Description = Description;
                 this.FuncName = FuncName;
                 this.ClassName = ClassName;
                 this.Source = Source;
@@ -96,8 +93,6 @@ namespace ErrorHandler
             {
                 _ID = 0;
                 Date = DateTime.Now;
-                Except = Except;
-                Description = Description;
                 this.FuncName = FuncName;
                 this.ClassName = ClassName;
                 this.Source = Source;
