@@ -115,8 +115,8 @@ namespace ErrorHandler
                 {
                     // The warning runs on its own thread, so this call returns without waiting for
                     // the dialog to close.
-                    System.Threading.Thread tr=new System.Threading.Thread(DisplayMessageOFDiskSpace);
-                    tr.Start();
+                    System.Threading.Thread thread=new System.Threading.Thread(DisplayMessageOFDiskSpace);
+                    thread.Start();
 
                     return false;
                 }
@@ -133,12 +133,12 @@ namespace ErrorHandler
         {
             if (!_DisplayMessageOFDiskSpace)
             {
-                FRMOutOFDisk aa=new FRMOutOFDisk();
-                aa.Show();
+                FRMOutOFDisk warning=new FRMOutOFDisk();
+                warning.Show();
                 System.Windows.Forms.MessageBox.Show("لطفا پس از ایجاد فضای خالی کافی ؛ اقدام به ادامه عملیات نمایید.",
                                                      "پیغام سیستم", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 // The warning stays open, with this thread's message loop, until the user closes it.
-                if (!aa.IsDisposed) Application.Run(aa);
+                if (!warning.IsDisposed) Application.Run(warning);
             }
         }
 

@@ -174,14 +174,14 @@ namespace ErrorHandler
             {
                 if (ID <= 0)
                 {
-                    var s = ToXML();
+                    var json = ToXML();
 
                     // When sending fails, the JSON goes to LogDir as <GUID>.NP for the resend
                     // loop. savedError stays empty, so CreateErrorFile also writes a HandlerErr
                     // text file.
-                    if (SendToServer(s) == false)
+                    if (SendToServer(json) == false)
                     {
-                        File.WriteAllText(FullFileName, s);
+                        File.WriteAllText(FullFileName, json);
                     }
                     else
                         savedError = "ID >0";
@@ -193,7 +193,7 @@ namespace ErrorHandler
                         // then writes a file only if that JSON lacks stack, function and class
                         // names.
                         FRMNotify.ShowError(this);
-                        savedError = s;
+                        savedError = json;
                     }
                 }
                 else
@@ -218,36 +218,36 @@ namespace ErrorHandler
             {
                 if (File.Exists(ScreenShot))
                 {
-                    var n = new galtemex.FileManagment.FileManagement
+                    var fileService = new galtemex.FileManagment.FileManagement
                     {
                         CookieContainer = new System.Net.CookieContainer(),
                         Timeout = 9999999
                     };
 
-                    var result = n.Login(ContextInfo.UserName, ContextInfo.Password,
+                    var result = fileService.Login(ContextInfo.UserName, ContextInfo.Password,
                         new galtemex.FileManagment.LoginExtention
                         { Source = ErrorHandler.galtemex.FileManagment.ENSource.ErrorHandlerProgrammerApp });
                     if (result != ErrorHandler.galtemex.FileManagment.EnLoginResult.Success)
                         return false;
-                    ScreenShot_URL = n.File_Create(ErrorHandler.galtemex.FileManagment.FileManagment_Parts.Other, ScreenShot_FileName, File.ReadAllBytes(ScreenShot));
+                    ScreenShot_URL = fileService.File_Create(ErrorHandler.galtemex.FileManagment.FileManagment_Parts.Other, ScreenShot_FileName, File.ReadAllBytes(ScreenShot));
                 }
-                var a = new galtemex.ErrorLoger.ErrorLoger()
+                var errorLoger = new galtemex.ErrorLoger.ErrorLoger()
                 {
                     CookieContainer = new System.Net.CookieContainer(),
                     Timeout = 99999999
                 };
 
-                var _Result = a.Login(ContextInfo.UserName, ContextInfo.Password, new galtemex.ErrorLoger.LoginExtention() { Source = ENSource.ErrorHandlerProgrammerApp });
+                var loginResult = errorLoger.Login(ContextInfo.UserName, ContextInfo.Password, new galtemex.ErrorLoger.LoginExtention() { Source = ENSource.ErrorHandlerProgrammerApp });
 
 
                 #region Login
-                if (_Result != EnLoginResult.Success)
+                if (loginResult != EnLoginResult.Success)
                     return false;
                 #endregion Login
-                List<WebErrorLog> array = new List<WebErrorLog>();
-                array.Add(this.WebServiceErrorLog);
-                bool b = a.ErrorLog_Save(array.ToArray());
-                if (!b)
+                List<WebErrorLog> logs = new List<WebErrorLog>();
+                logs.Add(this.WebServiceErrorLog);
+                bool saved = errorLoger.ErrorLog_Save(logs.ToArray());
+                if (!saved)
                     return false;
                 // A successful send removes the local .NP and screenshot files.
                 this.Delete();
@@ -273,9 +273,9 @@ namespace ErrorHandler
             {
                 if (!LogDAL.TakeScreenShot)
                     return "";
-                foreach (string i in Directory.GetFiles(LogDir_ScreenShots))
-                    if (i.Contains(GUID.ToString()))
-                        return i;
+                foreach (string file in Directory.GetFiles(LogDir_ScreenShots))
+                    if (file.Contains(GUID.ToString()))
+                        return file;
                 return "";
 
             }
@@ -439,9 +439,8 @@ namespace ErrorHandler
             {
                 // The second replacement undoes the first, so the JSON reaches the parser as it
                 // was stored. A null input ends in the catch and returns null.
-                string _n = "&";
-                XML = XML.Replace(_n, "&amp;");
-                XML = XML.Replace("&amp;", _n);
+                XML = XML.Replace("&", "&amp;");
+                XML = XML.Replace("&amp;", "&");
                 if (XML == null || XML == "")
                     return null;
                  return JsonConvert.DeserializeObject<LogDAL>(XML);
@@ -459,15 +458,15 @@ namespace ErrorHandler
         /// </summary>
         public static List<LogDAL> GetAll()
         {
-            List<LogDAL> x = new List<LogDAL>();
+            List<LogDAL> records = new List<LogDAL>();
 
             foreach (var fileName in Directory.GetFiles(LogDir).Take(20))
             {
-                LogDAL l = LogDAL.FromXML(File.ReadAllText(fileName));
-                var _loadFromjson = LogDAL.FromXML(File.ReadAllText(fileName));
+                LogDAL record = LogDAL.FromXML(File.ReadAllText(fileName));
+                var reparsed = LogDAL.FromXML(File.ReadAllText(fileName));
                 // Each file is parsed twice, and a record whose two parses disagree on GUID is
                 // discarded like an unparsable one.
-                if (l == null || (l.GUID != _loadFromjson.GUID))
+                if (record == null || (record.GUID != reparsed.GUID))
                 {
                     try
                     {
@@ -480,11 +479,10 @@ namespace ErrorHandler
                     }
                     continue;
                 }
-                x.Add(l);
+                records.Add(record);
             }
 
-            var _return = x.OrderBy(e => e.newGUID).ToList();
-            return _return;
+            return records.OrderBy(e => e.newGUID).ToList();
         }
 
         public bool SaveError2Server()
@@ -493,36 +491,36 @@ namespace ErrorHandler
             {
                 if (File.Exists(ScreenShot))
                 {
-                    var n = new galtemex.FileManagment.FileManagement
+                    var fileService = new galtemex.FileManagment.FileManagement
                     {
                         CookieContainer = new System.Net.CookieContainer(),
                         Timeout = 9999999
                     };
 
-                    var result = n.Login(ContextInfo.UserName, ContextInfo.Password,
+                    var result = fileService.Login(ContextInfo.UserName, ContextInfo.Password,
                         new galtemex.FileManagment.LoginExtention
                         { Source = ErrorHandler.galtemex.FileManagment.ENSource.ErrorHandlerProgrammerApp });
                     if (result != ErrorHandler.galtemex.FileManagment.EnLoginResult.Success)
                         return false;
-                    ScreenShot_URL = n.File_Create(ErrorHandler.galtemex.FileManagment.FileManagment_Parts.Other, ScreenShot_FileName, File.ReadAllBytes(ScreenShot));
+                    ScreenShot_URL = fileService.File_Create(ErrorHandler.galtemex.FileManagment.FileManagment_Parts.Other, ScreenShot_FileName, File.ReadAllBytes(ScreenShot));
                 }
-                var a = new galtemex.ErrorLoger.ErrorLoger()
+                var errorLoger = new galtemex.ErrorLoger.ErrorLoger()
                 {
                     CookieContainer = new System.Net.CookieContainer(),
                     Timeout = 99999999
                 };
 
-                var result2 = a.Login(ContextInfo.UserName, ContextInfo.Password,
+                var loginResult = errorLoger.Login(ContextInfo.UserName, ContextInfo.Password,
                     new LoginExtention
                     { Source = ENSource.ErrorHandlerProgrammerApp });
                 #region Login
-                if (result2 != EnLoginResult.Success)
+                if (loginResult != EnLoginResult.Success)
                     return false;
                 #endregion Login
-                List<WebErrorLog> array = new List<WebErrorLog>();
-                array.Add(this.WebServiceErrorLog);
-                bool b = a.ErrorLog_Save(array.ToArray());
-                if (b == false)
+                List<WebErrorLog> logs = new List<WebErrorLog>();
+                logs.Add(this.WebServiceErrorLog);
+                bool saved = errorLoger.ErrorLog_Save(logs.ToArray());
+                if (saved == false)
                     return false;
                 Delete();
                 return true;
@@ -539,8 +537,7 @@ namespace ErrorHandler
             Random RndObj = new Random();
             // Sum of year, month, minute, second and millisecond, plus a random 0–19999. That adds
             // at most 12+59+59+999+19999 above the year, and equal values can repeat.
-            int res = DateTime.Now.Year + DateTime.Now.Month + DateTime.Now.Minute + DateTime.Now.Second + DateTime.Now.Millisecond + RndObj.Next(20000);
-            return res;
+            return DateTime.Now.Year + DateTime.Now.Month + DateTime.Now.Minute + DateTime.Now.Second + DateTime.Now.Millisecond + RndObj.Next(20000);
         }
 
         /// <summary>

@@ -212,8 +212,8 @@ namespace ErrorHandler
                     targetGfx.ReleaseHdc(hTrgDC);
                     ReleaseDC(0, hSrceDC);
                     // Gives ".jpeg", because it comes from the ImageFormat name.
-                    string B = "." + format.ToString().ToLower();
-                    string FullName = Path.Combine(LogDAL.LogDir_ScreenShots, _screenshotFileName + B);
+                    string extension = "." + format.ToString().ToLower();
+                    string FullName = Path.Combine(LogDAL.LogDir_ScreenShots, _screenshotFileName + extension);
                     screenshot.Save(FullName, format);
                     return FullName;
                 }
@@ -266,18 +266,18 @@ namespace ErrorHandler
                 {
                     Thread.Sleep(60000);
 
-                    List<LogDAL> ld = LogDAL.GetAll();
-                    if (ld != null)
-                        if (ld.Count > 0)
+                    List<LogDAL> records = LogDAL.GetAll();
+                    if (records != null)
+                        if (records.Count > 0)
                         {
-                            foreach (LogDAL i in ld)
+                            foreach (LogDAL record in records)
                             {
                                 // Separator and device details are added to the in-memory copy
                                 // on each attempt. A record is removed only by a successful
                                 // send.
-                                i.Description += "\r\n________________\r\n________________\r\n________________";
-                                i.Description += System_Informaion.DeviceInformation("");
-                                i.SaveError2Server();
+                                record.Description += "\r\n________________\r\n________________\r\n________________";
+                                record.Description += System_Informaion.DeviceInformation("");
+                                record.SaveError2Server();
                             }
                         }
                 }
@@ -299,12 +299,12 @@ namespace ErrorHandler
         /// </summary>
         private static bool Create_Log_Enable()
         {
-            double nn = DateTime.Now.Subtract(_LastError).TotalSeconds;
+            double seconds = DateTime.Now.Subtract(_LastError).TotalSeconds;
             // Abs makes a clock moved backwards count as elapsed time.
-            nn = Math.Abs(nn);
+            seconds = Math.Abs(seconds);
             if (_debugMode)
-                nn = 999999;
-            if (nn > 120)//2 min
+                seconds = 999999;
+            if (seconds > 120)//2 min
             {
                 try
                 {
@@ -317,7 +317,7 @@ namespace ErrorHandler
                     InternalLogger.logException(exx, "");
                 }
             }
-            if (nn > 1800)//30 min
+            if (seconds > 1800)//30 min
             {
                 _LastError = DateTime.Now;
                 return true;
@@ -340,15 +340,15 @@ namespace ErrorHandler
 
             try
             {
-                LogDAL lddd = LogDAL.FromXML(ldLog);
-                if (lddd == null || (lddd.StackTrace == "" && lddd.FuncName == "" && lddd.ClassName == ""))
+                LogDAL parsed = LogDAL.FromXML(ldLog);
+                if (parsed == null || (parsed.StackTrace == "" && parsed.FuncName == "" && parsed.ClassName == ""))
                 {
                     // An unparsable record has no GUID of its own, so a fresh one names the file.
                     string _Guid;
-                    if (lddd == null)
+                    if (parsed == null)
                         _Guid = Guid.NewGuid().ToString();
                     else
-                        _Guid = lddd.GUID.ToString();
+                        _Guid = parsed.GUID.ToString();
 
                     saveError(" Source === " + ContextInfo.Source.ToString() + "\n" + message + "\r\n\n   XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX XML LOGDAL" + ldLog, _Guid);
                 }
@@ -368,10 +368,10 @@ namespace ErrorHandler
             try
             {
 
-                string a = Application.StartupPath + "\\HandlerErr";
-                if (!Directory.Exists(a))
-                    Directory.CreateDirectory(a);
-                string file = a + "\\" + Guid + ".txt";
+                string folder = Application.StartupPath + "\\HandlerErr";
+                if (!Directory.Exists(folder))
+                    Directory.CreateDirectory(folder);
+                string file = folder + "\\" + Guid + ".txt";
                 File.WriteAllText(file, txt);
             }
             catch (Exception exx)
