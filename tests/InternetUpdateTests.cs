@@ -160,7 +160,7 @@ namespace Tests
             {
                 var grid = form.Controls.OfType<DataGridView>().Single();
                 grid.CurrentCell = grid.Rows[1].Cells["nameDataGridViewTextBoxColumn"];
-                typeof(FRM_Recommand).GetMethod("Dgvdlselect_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(4, 1) });
+                typeof(FRM_Recommand).GetMethod("Dgvdlselect_CellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(4, 1) });
                 form.Controls.OfType<Button>().Single(b => b.Name == "BtnOk").PerformClick();
             };
             Assert.Equal(DialogResult.OK, form.ShowDialog());

@@ -97,7 +97,7 @@ namespace Internet_Update
                 if (System.IO.File.Exists(FileAddress)) System.IO.File.Delete(FileAddress);
                 System.IO.File.Move(TempDownloadPathCopyto, FileAddress);
             }
-            catch (Exception Move)
+            catch (Exception moveError)
             {
                 try
                 {
@@ -106,7 +106,7 @@ namespace Internet_Update
                 catch (Exception ex)
                 {
                     CheckErrorHandle.IsErrorHandlerExist(ex);
-                    throw new Exception("خطایی در جایگزین کردن فایل رخ داده" + "\r\n" + ex.Message + "\r\n" + Move.Message);
+                    throw new Exception("خطایی در جایگزین کردن فایل رخ داده" + "\r\n" + ex.Message + "\r\n" + moveError.Message);
 
                 }
             }
@@ -371,11 +371,9 @@ namespace Internet_Update
                 List<Download> Downloads = GetDownloads();
 
 
-                int x = 0;
                 List<Thread> Threads = new List<Thread>();
                 foreach (Download download in Downloads)
                 {
-                    x++;
                     Thread thread = new Thread(() =>
                     {
                         download.RemoteSize(false);

@@ -16,7 +16,7 @@ namespace Internet_Update
         /// Seconds left before the window closes itself. FormCloser takes one off per tick. Each
         /// DownloadList starts its own countdown from 60.
         /// </summary>
-        private int FromcloseCounter =60;
+        private int FormCloseCounter =60;
         public List<Download> Downloads { get; set; }
         int counter = 0;
         int success = 0;
@@ -120,8 +120,8 @@ namespace Internet_Update
             try
             {
                 // Runs on a thread-pool thread.
-                FromcloseCounter--;
-                if (FromcloseCounter < 1)
+                FormCloseCounter--;
+                if (FormCloseCounter < 1)
                 {
                     CloseForm();
                 }
@@ -172,7 +172,7 @@ namespace Internet_Update
                 {
                     // Shows the remaining seconds in Eastern Arabic digits, for example 59 as
                     // "٥٩".
-                    Exit.Text = "بستن" + "(" + ConvertToPersian(FromcloseCounter.ToString()) + ")";
+                    Exit.Text = "بستن" + "(" + ConvertToPersian(FormCloseCounter.ToString()) + ")";
                 }
             }
             catch (Exception e)
@@ -445,19 +445,19 @@ namespace Internet_Update
                 // Every key opened here is closed again, also on the early return.
                 using (Microsoft.Win32.RegistryKey local_machine = Microsoft.Win32.RegistryKey.OpenRemoteBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, ""))
                 using (Microsoft.Win32.RegistryKey installed_versions = local_machine.OpenSubKey("SOFTWARE\\Microsoft\\NET Framework Setup\\NDP\\"))
-                foreach (string i in installed_versions.GetSubKeyNames())
+                foreach (string keyName in installed_versions.GetSubKeyNames())
                 {
-                    using (Microsoft.Win32.RegistryKey vv = installed_versions.OpenSubKey(i))
+                    using (Microsoft.Win32.RegistryKey versionKey = installed_versions.OpenSubKey(keyName))
                     {
-                        string _version = vv.GetValue("Version", "") as String;
+                        string _version = versionKey.GetValue("Version", "") as String;
                         // Only subkeys whose names start with "v" are checked. Their Version values
                         // are read one level deeper, from each child subkey.
-                        if (i.ToLower().StartsWith("v"))
+                        if (keyName.ToLower().StartsWith("v"))
                         {
-                            foreach (string ii in vv.GetSubKeyNames())
+                            foreach (string childName in versionKey.GetSubKeyNames())
                             {
-                                using (Microsoft.Win32.RegistryKey version_key = vv.OpenSubKey(ii))
-                                    _version = version_key.GetValue("Version", "") as String;
+                                using (Microsoft.Win32.RegistryKey childKey = versionKey.OpenSubKey(childName))
+                                    _version = childKey.GetValue("Version", "") as String;
                                 // Only the first three characters are compared as strings. "4.5.51209"
                                 // gives "4.5" and passes, while "4.0.30319" gives "4.0" and fails.
                                 if (_version != "")

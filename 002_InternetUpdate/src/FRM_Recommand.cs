@@ -91,7 +91,7 @@ namespace Internet_Update
         /// The grid and its checkbox column are read-only, so a click anywhere on a row toggles
         /// that row's Download flag. A click on a header (row -1) toggles nothing.
         /// </summary>
-        private void Dgvdlselect_Click(object sender, DataGridViewCellEventArgs e)
+        private void Dgvdlselect_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
@@ -180,7 +180,7 @@ namespace Internet_Update
             this.Dgvdlselect.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.Dgvdlselect.Size = new Size(398, 215);
             this.Dgvdlselect.TabIndex = 0;
-            this.Dgvdlselect.CellClick += new DataGridViewCellEventHandler(this.Dgvdlselect_Click);
+            this.Dgvdlselect.CellClick += new DataGridViewCellEventHandler(this.Dgvdlselect_CellClick);
             // 
             // remoteCrcDataGridViewTextBoxColumn
             // 

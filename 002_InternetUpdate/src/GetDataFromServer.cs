@@ -112,31 +112,29 @@ namespace Internet_Update
                 lst = Download.GetDownloads();
        
                 {
-                    int i = 0;
                     var threads=new List<Thread>();
                     foreach (var item in lst)
                     {
-                        i++;
                         // Each item's RemoteSize runs on its own thread. The checks below call
                         // RemoteSize again after all of these threads have ended.
-                        var td=new Thread(()=>item.RemoteSize(false));
-                        threads.Add(td);
+                        var sizeThread=new Thread(()=>item.RemoteSize(false));
+                        threads.Add(sizeThread);
                        
-                        td.IsBackground = true;
-                        td.Start();                    
+                        sizeThread.IsBackground = true;
+                        sizeThread.Start();                    
                     }
-                    int c=threads.Count;
+                    int total=threads.Count;
                     // Repeats without pausing until every size thread has ended, updating the bar
                     // on each pass. An empty list skips this, so the bar is never set.
                     while (threads.Count>0)
                     {
                         threads = threads.Where(w => w.IsAlive).ToList();
-                        SetValues(threads.Count, "", c);
+                        SetValues(threads.Count, "", total);
                     }
                 }
 
 
-                bool cplt = false;
+                bool hasPending = false;
                 foreach (var item in lst)
                 {               
                     // A failure on one item leaves that item unmarked and lets the rest still be
@@ -150,7 +148,7 @@ namespace Internet_Update
                         {
                             item.Message = "در انتظار برای دانلود";
                             item.StatusImage = Properties.Resources.pending.ToBitmap();
-                            cplt = true;
+                            hasPending = true;
                         }
                     }
                     catch
@@ -158,7 +156,7 @@ namespace Internet_Update
 
                     }
                 }
-                Complite(cplt);
+                Complite(hasPending);
             }
             catch (Exception ex)
             {
