@@ -58,17 +58,17 @@ namespace Tests
         [Fact]
         public void StartLog_ServiceUnreachable_KeepsRecordAndWritesHandlerErr()
         {
-            string message = Unique("E1 unreachable");
+            string message = Unique("unreachable");
             var handlerErr = Path.Combine(Application.StartupPath, "HandlerErr");
             int before = Directory.Exists(handlerErr) ? Directory.GetFiles(handlerErr).Length : 0;
 
-            Loger.StartLog("E1 description", new InvalidOperationException(message, new ArgumentException("inner cause")));
+            Loger.StartLog("description", new InvalidOperationException(message, new ArgumentException("inner cause")));
 
             Assert.True(WaitFor(() => RecordFile(message) != null));
             LogDAL record = LogDAL.FromXML(File.ReadAllText(RecordFile(message)));
             Assert.Equal(Path.GetFileNameWithoutExtension(RecordFile(message)), record.GUID.ToString());
             Assert.Contains(message + "\r\n_______________________\r\ninner cause", record.Except);
-            Assert.Equal("E1 description", record.Description);
+            Assert.Equal("description", record.Description);
             Assert.Equal(nameof(StartLog_ServiceUnreachable_KeepsRecordAndWritesHandlerErr), record.FuncName);
             Assert.Equal(nameof(ErrorHandlerTests), record.ClassName);
             Assert.True(WaitFor(() => Directory.Exists(handlerErr) && Directory.GetFiles(handlerErr).Length > before));
@@ -78,7 +78,7 @@ namespace Tests
         [Fact]
         public void AddHandler_ExceptionInWindowEvent_BecomesRecord()
         {
-            string message = Unique("E2 window event");
+            string message = Unique("window event");
             Loger.AddHandler(false, false, false, 7, "1.2.3", ErrorHandler.galtemex.ErrorLoger.ENSource.InternetUpdater);
             Assert.Equal(7, ContextInfo.UserAccID);
             Assert.Equal("1.2.3", ContextInfo.Version);
@@ -103,7 +103,7 @@ namespace Tests
             record.Delete();
 
             // AppDomain.UnhandledException's handler: the record carries the exception's messages.
-            string unhandled = Unique("E2 unhandled");
+            string unhandled = Unique("unhandled");
             Loger.StartLog(AppDomain.CurrentDomain, new UnhandledExceptionEventArgs(new InvalidOperationException(unhandled, new ArgumentException("inner cause")), false));
             Assert.True(WaitFor(() => RecordFile(unhandled) != null));
             record = LogDAL.FromXML(File.ReadAllText(RecordFile(unhandled)));
@@ -114,7 +114,7 @@ namespace Tests
         [Fact]
         public void LogData_RepeatedMessage_IsCountedNotLoggedAgain()
         {
-            var ex = new Exception(Unique("E4 repeated"));
+            var ex = new Exception(Unique("repeated"));
             Assert.True(BufferData.LogData(ex));
             Assert.False(BufferData.LogData(ex));
             Assert.Equal(2, BufferData._Lst.Single(b => b.Message == ex.Message).Count);
@@ -163,16 +163,16 @@ namespace Tests
         [Fact]
         public void Save_WithInformationShown_OpensReportWindowWithRecord()
         {
-            string message = Unique("E5 shown");
+            string message = Unique("shown");
             LogDAL.HideAllInformations = false;
             try
             {
-                Loger.StartLog("E5 description", new Exception(message));
+                Loger.StartLog("description", new Exception(message));
                 var form = OpenForm<FRMErrorReport_Desc>();
                 Assert.NotNull(form);
                 string header = TextOf(form, "TXTHeader"), stack = TextOf(form, "TXTErrInfo");
                 Assert.Contains("Exception:" + message, header);
-                Assert.Contains("Description:E5 description", header);
+                Assert.Contains("Description:description", header);
                 Assert.Contains(nameof(Save_WithInformationShown_OpensReportWindowWithRecord), stack);
             }
             finally
@@ -187,7 +187,7 @@ namespace Tests
         [Fact]
         public void Screenshot_WithoutGdi_RecordGoesOnWithoutOne()
         {
-            string message = Unique("E7 screenshot");
+            string message = Unique("screenshot");
             LogDAL.TakeScreenShot = true; // as AddHandler(screenshot: true) sets it
             try
             {
@@ -237,7 +237,7 @@ namespace Tests
         [Fact]
         public void GetAll_DeletesUnparsableFile_AndReadsRecords()
         {
-            var record = new LogDAL(new Exception(Unique("E3 kept")), "stack", "", "F", "C", 0, ErrorHandler.galtemex.ErrorLoger.ENSource.Accounting);
+            var record = new LogDAL(new Exception(Unique("kept")), "stack", "", "F", "C", 0, ErrorHandler.galtemex.ErrorLoger.ENSource.Accounting);
             File.WriteAllText(record.FullFileName, record.ToXML());
             string broken = Path.Combine(LogDAL.LogDir, Guid.NewGuid() + ".NP");
             File.WriteAllText(broken, "{ not a record");

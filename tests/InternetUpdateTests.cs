@@ -219,7 +219,7 @@ namespace Tests
             File.WriteAllText(errorHandler, "an ErrorHandler.dll without a version");
             try
             {
-                string message = Unique("U5 reported");
+                string message = Unique("reported");
                 Assert.Equal(0, UpdateToLastVersion.LocalFileVersionInt("ErrorHandler.dll"));
                 Assert.True(CheckErrorHandle.IsErrorHandlerExist(new Exception(message)));
                 Assert.Equal(3010, UpdateToLastVersion.LocalFileVersionInt("ErrorHandler.dll"));

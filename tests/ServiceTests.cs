@@ -51,7 +51,7 @@ namespace Tests
         public void StartLog_WithService_StoresRecordThere()
         {
             StartService();
-            string message = Unique("E1 sent");
+            string message = Unique("sent");
             Loger.StartLog("sent", new Exception(message));
             Assert.True(WaitFor(() => Directory.Exists(Path.Combine(data, "ErrorLogs"))
                 && Directory.GetFiles(Path.Combine(data, "ErrorLogs")).Any(f => File.ReadAllText(f).Contains(message))));
@@ -64,14 +64,14 @@ namespace Tests
             StartService();
             string image = Path.Combine(LogDAL.LogDir_ScreenShots, Guid.NewGuid() + ".jpeg");
             File.WriteAllBytes(image, new byte[] { 0xFF, 0xD8, 1, 2, 3 });
-            LogDAL plain = KeptRecord(Unique("E3 plain")), withShot = KeptRecord(Unique("E3 shot"), image);
+            LogDAL plain = KeptRecord(Unique("plain")), withShot = KeptRecord(Unique("shot"), image);
 
             foreach (LogDAL record in LogDAL.GetAll().Where(l => l.GUID == plain.GUID || l.GUID == withShot.GUID))
                 Assert.True(record.SaveError2Server());
 
             Assert.False(File.Exists(plain.FullFileName));
             Assert.False(File.Exists(withShot.FullFileName));
-            Assert.Equal("E3 plain", ((string)StoredRecord(plain.GUID).Element("ExceptionError")).Substring(0, 8));
+            Assert.StartsWith("plain ", (string)StoredRecord(plain.GUID).Element("ExceptionError"));
             string url = (string)StoredRecord(withShot.GUID).Element("ScreenShot");
             Assert.EndsWith("/Files/Other/" + Path.GetFileName(image), url);
             Assert.Equal(File.ReadAllBytes(image), new System.Net.WebClient().DownloadData(url));
@@ -102,7 +102,7 @@ namespace Tests
         public void RefusedLogin_KeepsRecord()
         {
             StartService(password: "another password");
-            LogDAL record = KeptRecord(Unique("E3 refused"));
+            LogDAL record = KeptRecord(Unique("refused"));
             Assert.False(LogDAL.GetAll().Single(l => l.GUID == record.GUID).SaveError2Server());
             Assert.True(File.Exists(record.FullFileName));
             Assert.Null(StoredRecord(record.GUID));
