@@ -158,7 +158,7 @@ namespace Internet_Update
                     var request = WebRequest.Create(URL) as HttpWebRequest;
                     request.KeepAlive = false;
                     request.Method = "HEAD";
-                    using (var response = request.GetResponse() as HttpWebResponse)
+                    using (var response = request.GetResponse())
                     {
                         FileSize = int.Parse(response.Headers.Get("Content-Length"));
                     }

@@ -38,7 +38,7 @@ namespace Internet_Update
         {
             try
             {
-                var request = (HttpWebRequest)WebRequest.Create("http://www.updates.example/");
+                var request = WebRequest.Create("http://www.updates.example/");
                 request.Method = "HEAD";
                 request.Timeout = 15000;
                 request.GetResponse().Close();
