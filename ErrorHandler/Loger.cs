@@ -139,7 +139,7 @@ namespace ErrorHandler
 
                 if (t_Send2Server == null)
                 {
-                    t_Send2Server = new Thread(t_Send2Server_) { Name = "logger_t_Send2Server_xx", IsBackground = true };
+                    t_Send2Server = new Thread(t_Send2Server_) { Name = "logger_StartLog_t_Send2Server", IsBackground = true };
                     t_Send2Server.Start();
                 }
 
@@ -235,7 +235,7 @@ namespace ErrorHandler
 
             if (t_Send2Server == null)
             {
-                t_Send2Server = new Thread(t_Send2Server_) { Name = "logger_t_Send2Server_sdce", IsBackground = true };
+                t_Send2Server = new Thread(t_Send2Server_) { Name = "logger_AddHandler_t_Send2Server", IsBackground = true };
                 t_Send2Server.Start();
             }
             ContextInfo.Source = Source;
