@@ -437,10 +437,6 @@ namespace ErrorHandler
         {
             try
             {
-                // The second replacement undoes the first, so the JSON reaches the parser as it
-                // was stored. A null input ends in the catch and returns null.
-                XML = XML.Replace("&", "&amp;");
-                XML = XML.Replace("&amp;", "&");
                 if (XML == null || XML == "")
                     return null;
                  return JsonConvert.DeserializeObject<LogDAL>(XML);
