@@ -221,12 +221,12 @@ namespace Tests
         [Fact]
         public void Json_RoundTrip_KeepsRecordAndTurnsApostrophes()
         {
-            var record = new LogDAL(new Exception("it's broken"), "stack", "desc'", "Func", "Cls", 12, ErrorHandler.galtemex.ErrorLoger.ENSource.Android)
+            var record = new LogDAL(new Exception("it's broken"), "stack", "desc' R&D &amp;", "Func", "Cls", 12, ErrorHandler.galtemex.ErrorLoger.ENSource.Android)
             { Date = new DateTime(2024, 1, 2, 9, 5, 0) };
             LogDAL back = LogDAL.FromXML(record.ToXML());
             Assert.Equal(record.GUID, back.GUID);
             Assert.Equal("it-s broken", back.Except);
-            Assert.Equal("desc-", back.Description);
+            Assert.Equal("desc- R&D &amp;", back.Description);
             Assert.Equal("Func", back.FuncName);
             Assert.Equal(12, back.LineNumber);
             Assert.Equal(ErrorHandler.galtemex.ErrorLoger.ENSource.Android, back.Source);
